@@ -1,8 +1,8 @@
 namespace DBSqlite
 {
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Metadata.Edm;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Metadata.Edm;
     
     /// <summary>
     /// Unit of work over the GLedDBModel tables. Entities are tracked per instance, and nothing is
