@@ -45,42 +45,42 @@ namespace DBSqlite
         {
             // Each set is created on first use and cached for the life of this context. The string
             // must equal the entity set name in the model, or CreateObjectSet throws.
-            get  { if ((_C__GL_TableIDMgr == null))  {  _C__GL_TableIDMgr = base.CreateObjectSet<C__GL_TableIDMgr>("C__GL_TableIDMgr");  }  return _C__GL_TableIDMgr; }
+            get  { if (_C__GL_TableIDMgr == null)  {  _C__GL_TableIDMgr = base.CreateObjectSet<C__GL_TableIDMgr>("C__GL_TableIDMgr");  }  return _C__GL_TableIDMgr; }
         }
         private ObjectSet<GL_Dev> _GL_Dev;
         public ObjectSet<GL_Dev> GL_Dev
         {
-            get  { if ((_GL_Dev == null))  {  _GL_Dev = base.CreateObjectSet<GL_Dev>("GL_Dev");  }  return _GL_Dev; }
+            get  { if (_GL_Dev == null)  {  _GL_Dev = base.CreateObjectSet<GL_Dev>("GL_Dev");  }  return _GL_Dev; }
         }
         private ObjectSet<GL_LedCard> _GL_LedCard;
         public ObjectSet<GL_LedCard> GL_LedCard
         {
-            get  { if ((_GL_LedCard == null))  {  _GL_LedCard = base.CreateObjectSet<GL_LedCard>("GL_LedCard");  }  return _GL_LedCard; }
+            get  { if (_GL_LedCard == null)  {  _GL_LedCard = base.CreateObjectSet<GL_LedCard>("GL_LedCard");  }  return _GL_LedCard; }
         }
         private ObjectSet<GL_LedContent> _GL_LedContent;
         public ObjectSet<GL_LedContent> GL_LedContent
         {
-            get  { if ((_GL_LedContent == null))  {  _GL_LedContent = base.CreateObjectSet<GL_LedContent>("GL_LedContent");  }  return _GL_LedContent; }
+            get  { if (_GL_LedContent == null)  {  _GL_LedContent = base.CreateObjectSet<GL_LedContent>("GL_LedContent");  }  return _GL_LedContent; }
         }
         private ObjectSet<GL_Log> _GL_Log;
         public ObjectSet<GL_Log> GL_Log
         {
-            get  { if ((_GL_Log == null))  {  _GL_Log = base.CreateObjectSet<GL_Log>("GL_Log");  }  return _GL_Log; }
+            get  { if (_GL_Log == null)  {  _GL_Log = base.CreateObjectSet<GL_Log>("GL_Log");  }  return _GL_Log; }
         }
         private ObjectSet<GL_Node> _GL_Node;
         public ObjectSet<GL_Node> GL_Node
         {
-            get  { if ((_GL_Node == null))  {  _GL_Node = base.CreateObjectSet<GL_Node>("GL_Node");  }  return _GL_Node; }
+            get  { if (_GL_Node == null)  {  _GL_Node = base.CreateObjectSet<GL_Node>("GL_Node");  }  return _GL_Node; }
         }
         private ObjectSet<GL_Org> _GL_Org;
         public ObjectSet<GL_Org> GL_Org
         {
-            get  { if ((_GL_Org == null))  {  _GL_Org = base.CreateObjectSet<GL_Org>("GL_Org");  }  return _GL_Org; }
+            get  { if (_GL_Org == null)  {  _GL_Org = base.CreateObjectSet<GL_Org>("GL_Org");  }  return _GL_Org; }
         }
         private ObjectSet<GL_SystemUser> _GL_SystemUser;
         public ObjectSet<GL_SystemUser> GL_SystemUser
         {
-            get  { if ((_GL_SystemUser == null))  {  _GL_SystemUser = base.CreateObjectSet<GL_SystemUser>("GL_SystemUser");  }  return _GL_SystemUser; }
+            get  { if (_GL_SystemUser == null)  {  _GL_SystemUser = base.CreateObjectSet<GL_SystemUser>("GL_SystemUser");  }  return _GL_SystemUser; }
         }
         public void AddToC__GL_TableIDMgr(C__GL_TableIDMgr c__GL_TableIDMgr)
         {
